@@ -16,48 +16,17 @@ namespace Infoking.BizPeri.Windows.Control
     /// </summary>
     public class IKComboBoxEx : ComboBox
     {
-        private bool allDisplayNoOnly;
-        private bool allowNull;
-        private bool dropDownReload;
-        private CustomComboBoxStyle customComboBoxStyle;
-        private bool drawBottomLine;
-        private bool drawMiddleLine;
+        public bool AllDisplayNoOnly { get; set; }
 
-        public bool AllDisplayNoOnly
-        {
-            get { return allDisplayNoOnly; }
-            set { allDisplayNoOnly = value; }
-        }
+        public bool AllowNull { get; set; }
 
-        public bool AllowNull
-        {
-            get { return allowNull; }
-            set { allowNull = value; }
-        }
+        public bool DropDownReload { get; set; }
 
-        public bool DropDownReload
-        {
-            get { return dropDownReload; }
-            set { dropDownReload = value; }
-        }
+        public CustomComboBoxStyle CustomComboBoxStyle { get; set; }
 
-        public CustomComboBoxStyle CustomComboBoxStyle
-        {
-            get { return customComboBoxStyle; }
-            set { customComboBoxStyle = value; }
-        }
+        public bool DrawBottomLine { get; set; }
 
-        public bool DrawBottomLine
-        {
-            get { return drawBottomLine; }
-            set { drawBottomLine = value; Invalidate(); }
-        }
-
-        public bool DrawMiddleLine
-        {
-            get { return drawMiddleLine; }
-            set { drawMiddleLine = value; Invalidate(); }
-        }
+        public bool DrawMiddleLine { get; set; }
 
         protected override void OnDrawItem( DrawItemEventArgs e )
         {
@@ -71,11 +40,11 @@ namespace Infoking.BizPeri.Windows.Control
                     format.LineAlignment = StringAlignment.Center;
                     e.Graphics.DrawString(GetItemText(Items[e.Index]), e.Font, brush, bounds, format);
                 }
-                if( drawBottomLine )
+                if( DrawBottomLine )
                 {
                     e.Graphics.DrawLine(SystemPens.ControlDark, bounds.Left, bounds.Bottom - 1, bounds.Right, bounds.Bottom - 1);
                 }
-                if( drawMiddleLine )
+                if( DrawMiddleLine )
                 {
                     int middle = bounds.Left + bounds.Width / 2;
                     e.Graphics.DrawLine(SystemPens.ControlDark, middle, bounds.Top, middle, bounds.Bottom);

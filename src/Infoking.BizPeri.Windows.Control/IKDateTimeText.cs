@@ -7,8 +7,6 @@ namespace Infoking.BizPeri.Windows.Control
     /// </summary>
     public class IKDateTimeText : DateTimePicker
     {
-        private bool readOnly;
-
         public new string CustomFormat
         {
             get { return base.CustomFormat; }
@@ -19,16 +17,12 @@ namespace Infoking.BizPeri.Windows.Control
             }
         }
 
-        public bool ReadOnly
-        {
-            get { return readOnly; }
-            set { readOnly = value; }
-        }
+        public bool ReadOnly { get; set; }
 
         protected override void WndProc( ref Message m )
         {
             // 只读时丢弃键盘消息（0x100-0x108）与鼠标按键、滚轮消息（0x201-0x20E）
-            if( readOnly && (m.Msg >= 0x100 && m.Msg <= 0x108 || m.Msg >= 0x201 && m.Msg <= 0x20E) )
+            if( ReadOnly && (m.Msg >= 0x100 && m.Msg <= 0x108 || m.Msg >= 0x201 && m.Msg <= 0x20E) )
             {
                 return;
             }

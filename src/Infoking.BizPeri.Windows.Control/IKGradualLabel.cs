@@ -12,29 +12,18 @@ namespace Infoking.BizPeri.Windows.Control
     /// </summary>
     public class IKGradualLabel : IKLabel
     {
-        private Color startColor = SystemColors.Control;
-        private Color endColor = SystemColors.Control;
-
         public IKGradualLabel( IContainer container )
         {
             container.Add(this);
         }
 
-        public Color StartColor
-        {
-            get { return startColor; }
-            set { startColor = value; Invalidate(); }
-        }
+        public Color StartColor { get; set; }
 
-        public Color EndColor
-        {
-            get { return endColor; }
-            set { endColor = value; Invalidate(); }
-        }
+        public Color EndColor { get; set; }
 
         protected override void OnPaintBackground( PaintEventArgs e )
         {
-            using( LinearGradientBrush brush = new LinearGradientBrush(ClientRectangle, startColor, endColor, LinearGradientMode.Horizontal) )
+            using( LinearGradientBrush brush = new LinearGradientBrush(ClientRectangle, StartColor, EndColor, LinearGradientMode.Horizontal) )
             {
                 e.Graphics.FillRectangle(brush, ClientRectangle);
             }

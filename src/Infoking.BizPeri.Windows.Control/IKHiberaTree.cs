@@ -8,13 +8,7 @@ namespace Infoking.BizPeri.Windows.Control
     /// </summary>
     public class IKHiberaTree : TreeView
     {
-        private bool allExpand;
-
-        public bool AllExpand
-        {
-            get { return allExpand; }
-            set { allExpand = value; }
-        }
+        public bool AllExpand { get; set; }
 
         public ContextMenu RightClickMenu
         {
@@ -24,7 +18,7 @@ namespace Infoking.BizPeri.Windows.Control
 
         protected override void OnVisibleChanged( EventArgs e )
         {
-            if( allExpand && Visible )
+            if( AllExpand && Visible )
             {
                 ExpandAll();
             }
