@@ -28,8 +28,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private IKTextBox txtName;
         private IKDateTimeText dttCreateDate;
         private IKDateTimeText dttMendeDate;
-        private IKLabel ikLabel5;
-        private IKLabel ikLabel6;
+        private IKLabel lbMendeDate;
+        private IKLabel lbMender;
         private IKTextBox txtMender;
         private IKHiberaTree LocationTree;
         private IKTextButton tbNo;
@@ -74,8 +74,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.pnRight = new Infoking.Common.Windows.Control.IKPanel();
             this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
             this.dttMendeDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
-            this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
-            this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbMendeDate = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbMender = new Infoking.Common.Windows.Control.IKLabel();
             this.txtMender = new Infoking.Common.Windows.Control.IKTextBox();
             this.dttCreateDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
             this.LRsplt = new Infoking.Common.Windows.Control.IKSplitter();
@@ -117,8 +117,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.pnRight.BackColor = System.Drawing.Color.Lavender;
             this.pnRight.Controls.Add(this.tbNo);
             this.pnRight.Controls.Add(this.dttMendeDate);
-            this.pnRight.Controls.Add(this.ikLabel5);
-            this.pnRight.Controls.Add(this.ikLabel6);
+            this.pnRight.Controls.Add(this.lbMendeDate);
+            this.pnRight.Controls.Add(this.lbMender);
             this.pnRight.Controls.Add(this.txtMender);
             this.pnRight.Controls.Add(this.dttCreateDate);
             this.pnRight.Controls.Add(this.LRsplt);
@@ -158,25 +158,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dttMendeDate.TabIndex = 16;
             this.dttMendeDate.TabStop = false;
             // 
-            // ikLabel5
+            // lbMendeDate
             // 
-            this.ikLabel5.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel5.Location = new System.Drawing.Point(4, 256);
-            this.ikLabel5.Name = "ikLabel5";
-            this.ikLabel5.Size = new System.Drawing.Size(112, 16);
-            this.ikLabel5.TabIndex = 15;
-            this.ikLabel5.Text = "最后修改日期：";
-            this.ikLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbMendeDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbMendeDate.Location = new System.Drawing.Point(4, 256);
+            this.lbMendeDate.Name = "lbMendeDate";
+            this.lbMendeDate.Size = new System.Drawing.Size(112, 16);
+            this.lbMendeDate.TabIndex = 15;
+            this.lbMendeDate.Text = "最后修改日期：";
+            this.lbMendeDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // ikLabel6
+            // lbMender
             // 
-            this.ikLabel6.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel6.Location = new System.Drawing.Point(24, 224);
-            this.ikLabel6.Name = "ikLabel6";
-            this.ikLabel6.Size = new System.Drawing.Size(92, 16);
-            this.ikLabel6.TabIndex = 13;
-            this.ikLabel6.Text = "最后修改人：";
-            this.ikLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbMender.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbMender.Location = new System.Drawing.Point(24, 224);
+            this.lbMender.Name = "lbMender";
+            this.lbMender.Size = new System.Drawing.Size(92, 16);
+            this.lbMender.TabIndex = 13;
+            this.lbMender.Text = "最后修改人：";
+            this.lbMender.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtMender
             // 
