@@ -16,7 +16,7 @@ namespace Infoking.Common.Windows.Control
             using( Brush brush = new SolidBrush(ForeColor) )
             {
                 format.Alignment = (align & 0x111) != 0 ? StringAlignment.Near : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-                format.LineAlignment = align < 0x10 ? StringAlignment.Near : align < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+                format.LineAlignment = TextAlign < ContentAlignment.MiddleLeft ? StringAlignment.Near : TextAlign < ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
                 e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
             }
         }
