@@ -82,14 +82,18 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         {
             IKLabel label = new IKLabel();
             label.Font = new Font("SimSun", 11.25F);
-            label.Size = new Size(300, 16);
+            label.Size = new Size(300, 60);
             label.Text = "库位";
-            int[] firsts = new[] { ContentAlignment.MiddleLeft, ContentAlignment.TopCenter, ContentAlignment.BottomRight }.Select(align =>
+            int[][] firsts = new[] { ContentAlignment.MiddleLeft, ContentAlignment.TopCenter, ContentAlignment.BottomRight }.Select(align =>
             {
                 label.TextAlign = align;
-                return TextColumns(Paint(label)).First();
+                Bitmap bitmap = Paint(label);
+                // 第一列与第一行文字像素
+                return new[] { TextColumns(bitmap).First(), Enumerable.Range(0, bitmap.Height).First(y => Enumerable.Range(0, bitmap.Width).Any(x => bitmap.GetPixel(x, y).GetBrightness() < 0.3)) };
             }).ToArray();
-            Assert.True(firsts[0] < 10 && firsts[1] > 120 && firsts[1] < 150 && firsts[2] > 250, string.Join(",", firsts));
+            string shown = string.Join(" ", firsts.Select(first => string.Join(",", first)));
+            Assert.True(firsts[0][0] < 10 && firsts[1][0] > 120 && firsts[1][0] < 150 && firsts[2][0] > 250, shown);
+            Assert.True(firsts[1][1] < 15 && firsts[0][1] > 15 && firsts[0][1] < 35 && firsts[2][1] > 35, shown);
         }
 
         [Fact]
